@@ -35,7 +35,7 @@ namespace ScanSample2
                 {
                     // Child order differs from bank order, so each control takes its value by
                     // BankID, which must be 1 to 32.
-                    NCD.BankStatus bs = (NCD.BankStatus)(groupBox2.Controls[i]);
+                    Samples.BankStatus bs = (Samples.BankStatus)(groupBox2.Controls[i]);
                     bs.Status = b[bs.BankID - 1];
                 }
             }
