@@ -148,6 +148,8 @@ namespace ADSample7
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             mEvent.Reset();
+            // The last pass still posts to the controls, so it must end before they go.
+            mUpdateThread.Join();
         }
     }
 }

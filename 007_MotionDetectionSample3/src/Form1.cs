@@ -363,8 +363,10 @@ namespace MotionDetectionSample3
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Resetting mEvent stops the worker loop.
+            // Resetting mEvent stops the worker loop. Its last pass still posts to the controls,
+            // so it must end before they go.
             mEvent.Reset();
+            mUpdateThread.Join();
         }
 
     }
