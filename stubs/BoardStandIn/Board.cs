@@ -107,9 +107,16 @@ namespace BoardStandIn
                         while ((line = reader.ReadLine()) != null)
                         {
                             string reply = Answer(line);
-                            Thread.Sleep(delay);
-                            byte[] bytes = Encoding.ASCII.GetBytes(reply + "\n");
-                            stream.Write(bytes, 0, bytes.Length);
+                            // A delayed reply is sent later, while the next requests are read.
+                            int wait = delay;
+                            if (wait == 0)
+                                Reply(stream, reply);
+                            else
+                                ThreadPool.QueueUserWorkItem(delegate
+                                {
+                                    Thread.Sleep(wait);
+                                    Reply(stream, reply);
+                                });
                         }
                         log.WriteLine("program disconnected");
                     }
@@ -126,6 +133,25 @@ namespace BoardStandIn
                 {
                     return;
                 }
+            }
+        }
+
+        /// <summary>
+        /// Sends one reply line, unless the program has gone.
+        /// </summary>
+        private static void Reply(NetworkStream stream, string reply)
+        {
+            byte[] bytes = Encoding.ASCII.GetBytes(reply + "\n");
+            try
+            {
+                lock (stream)
+                    stream.Write(bytes, 0, bytes.Length);
+            }
+            catch (IOException)
+            {
+            }
+            catch (ObjectDisposedException)
+            {
             }
         }
 
