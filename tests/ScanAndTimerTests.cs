@@ -19,6 +19,8 @@ namespace Samples.Tests
                 Assert.Equal(0xAA, Rig.BankStatus(form, 1));
                 Assert.Equal(1, Rig.BankStatus(form, 13));
                 Assert.Equal(0, Rig.BankStatus(form, 12));
+                // It scans at the interval that the window shows.
+                Assert.Equal(Rig.Find<NumericUpDown>(form, "numInterval").Value, Rig.Field<Timer>(form, "timer1").Interval);
             }
         }
 

@@ -15,6 +15,7 @@ namespace ScanSample2
 
             ncd1.SetupNetwork();
             ncd1.OpenPort();
+            timer1.Interval = (int)numInterval.Value;
             timer1.Enabled = true;
         }
 
