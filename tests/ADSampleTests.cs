@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -87,7 +88,11 @@ namespace Samples.Tests
                     Assert.Equal(i * 256 + "/4095", Rig.Text(form, "lbValue" + i));
                     Assert.Equal(i * 256 * 100 / 4096, BarOnRowOf(form, "lbValue" + i).Value);
                 }
-                Assert.True(double.Parse(Rig.Text(form, "lbScanRate")) > 0);
+                // After ten passes the shown rate is the board's: reads less one over their span.
+                Rig.Until(() => rig.TimesOf("AD12 0").Length >= 15);
+                DateTime[] reads = rig.TimesOf("AD12 0").Skip(3).ToArray();
+                double boardRate = (reads.Length - 1) / (reads[reads.Length - 1] - reads[0]).TotalSeconds;
+                Assert.InRange(double.Parse(Rig.Text(form, "lbScanRate")), boardRate * 0.95, boardRate * 1.05);
                 Thread reader = Rig.Field<Thread>(form, "mUpdateThread");
                 form.Close();
                 Assert.False(reader.IsAlive);

@@ -44,6 +44,14 @@ namespace Samples.Tests
         }
 
         /// <summary>
+        /// When the board printed each line that starts with <paramref name="prefix"/>.
+        /// </summary>
+        public DateTime[] TimesOf(string prefix)
+        {
+            return log.TimesOf(prefix);
+        }
+
+        /// <summary>
         /// Gives the board new values, as a user edits its file.
         /// </summary>
         public void SetValues(string values)
@@ -137,6 +145,7 @@ namespace Samples.Tests
         private sealed class Log : TextWriter
         {
             private readonly StringBuilder text = new StringBuilder();
+            private readonly List<KeyValuePair<DateTime, string>> stamped = new List<KeyValuePair<DateTime, string>>();
 
             public override Encoding Encoding
             {
@@ -146,7 +155,16 @@ namespace Samples.Tests
             public override void WriteLine(string value)
             {
                 lock (text)
+                {
                     text.AppendLine(value);
+                    stamped.Add(new KeyValuePair<DateTime, string>(DateTime.UtcNow, value));
+                }
+            }
+
+            public DateTime[] TimesOf(string prefix)
+            {
+                lock (text)
+                    return stamped.Where(line => line.Value.StartsWith(prefix)).Select(line => line.Key).ToArray();
             }
 
             public string[] Lines()

@@ -52,9 +52,9 @@ namespace ADSample7
                     // zero.
                     if (span.TotalSeconds > 0)
                     {
-                        // Rate over the last ten timestamps, e.g. 10 stamps spanning 0.9 s gives
-                        // 10 / 0.9 = "11.1".
-                        double scanRate = (double)mTimes.Count / span.TotalSeconds;
+                        // Rate over the intervals between the last ten timestamps, e.g. 10 stamps
+                        // spanning 0.9 s give 9 / 0.9 = "10.0".
+                        double scanRate = (double)(mTimes.Count - 1) / span.TotalSeconds;
                         SafeSetScanRate(string.Format("{0:F1}", scanRate));
 
                     }

@@ -115,8 +115,9 @@ namespace MotionDetectionSample3
 
                     if (span.TotalSeconds > 0)
                     {
-                        // For example, 10 timestamps spanning 4.5 s show as 10 / 4.5 = 2.2.
-                        double scanRate = mTimes.Count / span.TotalSeconds;
+                        // The stamps mark Count - 1 intervals, so 10 timestamps spanning 4.5 s
+                        // show as 9 / 4.5 = 2.0.
+                        double scanRate = (mTimes.Count - 1) / span.TotalSeconds;
 
                         SafeSetScanRate(string.Format("{0:F1}",scanRate));
                     }
