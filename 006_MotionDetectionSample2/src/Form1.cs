@@ -115,6 +115,9 @@ namespace MotionDetectionSample2
             catch (TimeoutException ex)
             {
                 lbError.Text = ex.Message;
+                // The quad's banks keep what was last read, not the 0 that the poll began with.
+                for (int bank = 0; bank < 8; bank++)
+                    currentStatus[quad * 8 + bank] = prevStatus[quad * 8 + bank];
             }
         }
 
@@ -134,6 +137,8 @@ namespace MotionDetectionSample2
             catch (TimeoutException ex)
             {
                 lbError.Text = ex.Message;
+                // The bank keeps what was last read, not the 0 that the poll began with.
+                currentStatus[bank] = prevStatus[bank];
             }
         }
 

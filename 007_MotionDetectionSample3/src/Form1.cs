@@ -181,7 +181,7 @@ namespace MotionDetectionSample3
             {
                 for (int i = 0; i < 32; ++i)
                 {
-                    // Every bank starts the pass at 0. A bank that is not re-read this time shows
+                    // Every bank starts the pass at 0. A bank that is not reported this time shows
                     // as 0, and a change from prevStatus clears its display.
                     currentStatus[i] = 0;
                 }
@@ -246,6 +246,9 @@ namespace MotionDetectionSample3
             catch (TimeoutException e)
             {
                 SafeSetError(e.Message);
+                // The quad's banks keep what was last read, not the 0 that the pass began with.
+                for (int i = 0; i < 8; ++i)
+                    currentStatus[quad * 8 + i] = prevStatus[quad * 8 + i];
             }
         }
 
@@ -264,6 +267,8 @@ namespace MotionDetectionSample3
             catch (TimeoutException e)
             {
                 SafeSetError(e.Message);
+                // The bank keeps what was last read, not the 0 that the pass began with.
+                currentStatus[bank] = prevStatus[bank];
             }
         }
 
