@@ -64,9 +64,12 @@ namespace ADSample6
             {
                 lbError.Text = err.Message;
             }
-            // Re-enabled after both a good read and a timeout, so polling carries on after a
-            // timeout.
-            timer1.Enabled = true;
+            finally
+            {
+                // Re-enabled after a good read and after a failed one, so polling carries on
+                // after a timeout or another error.
+                timer1.Enabled = true;
+            }
         }
         //update all controls
         private void SetValues(ProgressBar bar, Label lbValue, Label lbVoltage, int value)

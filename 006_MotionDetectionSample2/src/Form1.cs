@@ -92,7 +92,10 @@ namespace MotionDetectionSample2
             {
                 lbError.Text = ex.Message;
             }
-            timer1.Enabled = true;
+            finally
+            {
+                timer1.Enabled = true;
+            }
         }
 
         private void ProcessMotionInQuad(byte quad)

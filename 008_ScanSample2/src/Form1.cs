@@ -22,7 +22,7 @@ namespace ScanSample2
         private void timer1_Tick(object sender, EventArgs e)
         {
             // Stopped during the scan so a slow read cannot queue more ticks; restarted below,
-            // also after a timeout.
+            // also after a timeout or another error.
             timer1.Enabled = false;
             try
             {
@@ -44,8 +44,10 @@ namespace ScanSample2
             {
                 lbError.Text = te.Message;
             }
-
-            timer1.Enabled = true;
+            finally
+            {
+                timer1.Enabled = true;
+            }
         }
 
         private void numInterval_ValueChanged(object sender, EventArgs e)
