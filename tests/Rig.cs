@@ -144,7 +144,6 @@ namespace Samples.Tests
         /// </summary>
         private sealed class Log : TextWriter
         {
-            private readonly StringBuilder text = new StringBuilder();
             private readonly List<KeyValuePair<DateTime, string>> stamped = new List<KeyValuePair<DateTime, string>>();
 
             public override Encoding Encoding
@@ -154,23 +153,20 @@ namespace Samples.Tests
 
             public override void WriteLine(string value)
             {
-                lock (text)
-                {
-                    text.AppendLine(value);
+                lock (stamped)
                     stamped.Add(new KeyValuePair<DateTime, string>(DateTime.UtcNow, value));
-                }
             }
 
             public DateTime[] TimesOf(string prefix)
             {
-                lock (text)
+                lock (stamped)
                     return stamped.Where(line => line.Value.StartsWith(prefix)).Select(line => line.Key).ToArray();
             }
 
             public string[] Lines()
             {
-                lock (text)
-                    return text.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+                lock (stamped)
+                    return stamped.Select(line => line.Value).ToArray();
             }
         }
     }
