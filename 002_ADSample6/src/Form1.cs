@@ -54,10 +54,9 @@ namespace ADSample6
                 SetValues(progressBar10, lbValue10, lbVoltage10, x[10]);
                 SetValues(progressBar11, lbValue11, lbVoltage11, x[11]);
                 SetValues(progressBar12, lbValue12, lbVoltage12, x[12]);
-                // The designer puts progressBar14, 15 and 13 on the rows of channels 13, 14 and 15.
-                SetValues(progressBar14, lbValue13, lbVoltage13, x[13]);
-                SetValues(progressBar15, lbValue14, lbVoltage14, x[14]);
-                SetValues(progressBar13, lbValue15, lbVoltage15, x[15]);
+                SetValues(progressBar13, lbValue13, lbVoltage13, x[13]);
+                SetValues(progressBar14, lbValue14, lbVoltage14, x[14]);
+                SetValues(progressBar15, lbValue15, lbVoltage15, x[15]);
                 this.Refresh();
             }
             catch (System.TimeoutException err)

@@ -75,9 +75,9 @@ namespace ADSample7
             this.progressBar10 = new System.Windows.Forms.ProgressBar();
             this.progressBar11 = new System.Windows.Forms.ProgressBar();
             this.progressBar12 = new System.Windows.Forms.ProgressBar();
+            this.progressBar15 = new System.Windows.Forms.ProgressBar();
             this.progressBar13 = new System.Windows.Forms.ProgressBar();
             this.progressBar14 = new System.Windows.Forms.ProgressBar();
-            this.progressBar15 = new System.Windows.Forms.ProgressBar();
             this.progressBar6 = new System.Windows.Forms.ProgressBar();
             this.label17 = new System.Windows.Forms.Label();
             this.lbScanRate = new System.Windows.Forms.Label();
@@ -611,9 +611,9 @@ namespace ADSample7
             this.groupProgressBar.Controls.Add(this.progressBar10);
             this.groupProgressBar.Controls.Add(this.progressBar11);
             this.groupProgressBar.Controls.Add(this.progressBar12);
+            this.groupProgressBar.Controls.Add(this.progressBar15);
             this.groupProgressBar.Controls.Add(this.progressBar13);
             this.groupProgressBar.Controls.Add(this.progressBar14);
-            this.groupProgressBar.Controls.Add(this.progressBar15);
             this.groupProgressBar.Controls.Add(this.progressBar0);
             this.groupProgressBar.Controls.Add(this.progressBar1);
             this.groupProgressBar.Controls.Add(this.progressBar2);
@@ -668,35 +668,35 @@ namespace ADSample7
             this.progressBar12.TabIndex = 52;
             this.progressBar12.Tag = "12";
             // 
-            // progressBar13
-            // 
-            this.progressBar13.Location = new System.Drawing.Point(6, 454);
-            this.progressBar13.Name = "progressBar13";
-            this.progressBar13.Size = new System.Drawing.Size(205, 19);
-            this.progressBar13.Step = 1;
-            this.progressBar13.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
-            this.progressBar13.TabIndex = 56;
-            this.progressBar13.Tag = "15";
-            // 
-            // progressBar14
-            // 
-            this.progressBar14.Location = new System.Drawing.Point(6, 396);
-            this.progressBar14.Name = "progressBar14";
-            this.progressBar14.Size = new System.Drawing.Size(205, 19);
-            this.progressBar14.Step = 1;
-            this.progressBar14.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
-            this.progressBar14.TabIndex = 58;
-            this.progressBar14.Tag = "13";
-            // 
             // progressBar15
             // 
-            this.progressBar15.Location = new System.Drawing.Point(6, 425);
+            this.progressBar15.Location = new System.Drawing.Point(6, 454);
             this.progressBar15.Name = "progressBar15";
             this.progressBar15.Size = new System.Drawing.Size(205, 19);
             this.progressBar15.Step = 1;
             this.progressBar15.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
-            this.progressBar15.TabIndex = 57;
-            this.progressBar15.Tag = "14";
+            this.progressBar15.TabIndex = 56;
+            this.progressBar15.Tag = "15";
+            // 
+            // progressBar13
+            // 
+            this.progressBar13.Location = new System.Drawing.Point(6, 396);
+            this.progressBar13.Name = "progressBar13";
+            this.progressBar13.Size = new System.Drawing.Size(205, 19);
+            this.progressBar13.Step = 1;
+            this.progressBar13.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
+            this.progressBar13.TabIndex = 58;
+            this.progressBar13.Tag = "13";
+            // 
+            // progressBar14
+            // 
+            this.progressBar14.Location = new System.Drawing.Point(6, 425);
+            this.progressBar14.Name = "progressBar14";
+            this.progressBar14.Size = new System.Drawing.Size(205, 19);
+            this.progressBar14.Step = 1;
+            this.progressBar14.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
+            this.progressBar14.TabIndex = 57;
+            this.progressBar14.Tag = "14";
             // 
             // progressBar6
             // 
@@ -820,9 +820,9 @@ namespace ADSample7
         private System.Windows.Forms.ProgressBar progressBar10;
         private System.Windows.Forms.ProgressBar progressBar11;
         private System.Windows.Forms.ProgressBar progressBar12;
+        private System.Windows.Forms.ProgressBar progressBar15;
         private System.Windows.Forms.ProgressBar progressBar13;
         private System.Windows.Forms.ProgressBar progressBar14;
-        private System.Windows.Forms.ProgressBar progressBar15;
         private System.Windows.Forms.ProgressBar progressBar6;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label lbScanRate;

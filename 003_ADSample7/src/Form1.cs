@@ -86,10 +86,9 @@ namespace ADSample7
                 SetValues(progressBar10, lbValue10, lbVoltage10, value[10]);
                 SetValues(progressBar11, lbValue11, lbVoltage11, value[11]);
                 SetValues(progressBar12, lbValue12, lbVoltage12, value[12]);
-                // The designer puts progressBar14, 15 and 13 on the rows of channels 13, 14 and 15.
-                SetValues(progressBar14, lbValue13, lbVoltage13, value[13]);
-                SetValues(progressBar15, lbValue14, lbVoltage14, value[14]);
-                SetValues(progressBar13, lbValue15, lbVoltage15, value[15]);
+                SetValues(progressBar13, lbValue13, lbVoltage13, value[13]);
+                SetValues(progressBar14, lbValue14, lbVoltage14, value[14]);
+                SetValues(progressBar15, lbValue15, lbVoltage15, value[15]);
                 this.Refresh();
             }
         }
