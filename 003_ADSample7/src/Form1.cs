@@ -54,7 +54,7 @@ namespace ADSample7
                     {
                         // Rate over the intervals between the last ten timestamps, e.g. 10 stamps
                         // spanning 0.9 s give 9 / 0.9 = "10.0".
-                        double scanRate = (double)(mTimes.Count - 1) / span.TotalSeconds;
+                        double scanRate = (mTimes.Count - 1) / span.TotalSeconds;
                         SafeSetScanRate(string.Format("{0:F1}", scanRate));
 
                     }

@@ -299,7 +299,7 @@ namespace MotionDetectionSample1
             try
             {
                 ///Get scan depth
-                numDepth.Value = (int)ncd1.ProXR.Motion.GetScanDepth();
+                numDepth.Value = ncd1.ProXR.Motion.GetScanDepth();
             }
             catch (TimeoutException excep)
             {

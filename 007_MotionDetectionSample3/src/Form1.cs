@@ -197,7 +197,7 @@ namespace MotionDetectionSample3
                 for (int i = 0; i < 4; ++i)
                 {
                     // Bit i of the any-motion result flags quad i, for quads 0 to 3.
-                    if ((result & (1 << (int)(i))) > 0)
+                    if ((result & (1 << i)) > 0)
                     {
                         ProcessMotionInQuad((byte)i);
                     }
