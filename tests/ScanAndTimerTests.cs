@@ -36,7 +36,7 @@ namespace Samples.Tests
                     Rig.Find<NumericUpDown>(form, "numMinute" + group).Value = 10 + group;
                     Rig.Find<NumericUpDown>(form, "numSecond" + group).Value = 20 + group;
                     Rig.Find<NumericUpDown>(form, "numRelay" + group).Value = 4 + group;
-                    Rig.Click(form, "btnDruationTimer" + group);
+                    Rig.Click(form, "btnDurationTimer" + group);
                     Rig.Click(form, "btnPulseTimer" + group);
                 }
                 string[] timers = rig.Lines.SkipWhile(line => line != "SELECTBANK 1 -> done").Skip(1).ToArray();

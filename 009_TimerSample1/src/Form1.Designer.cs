@@ -21,7 +21,7 @@ namespace TimerSample1
             this.components = new System.ComponentModel.Container();
             this.lbSpec = new System.Windows.Forms.Label();
             this.lbError = new System.Windows.Forms.Label();
-            this.btnDruationTimer1 = new System.Windows.Forms.Button();
+            this.btnDurationTimer1 = new System.Windows.Forms.Button();
             this.numHour1 = new System.Windows.Forms.NumericUpDown();
             this.label1 = new System.Windows.Forms.Label();
             this.numMinute1 = new System.Windows.Forms.NumericUpDown();
@@ -36,7 +36,7 @@ namespace TimerSample1
             this.numHour2 = new System.Windows.Forms.NumericUpDown();
             this.label5 = new System.Windows.Forms.Label();
             this.btnPulseTimer2 = new System.Windows.Forms.Button();
-            this.btnDruationTimer2 = new System.Windows.Forms.Button();
+            this.btnDurationTimer2 = new System.Windows.Forms.Button();
             this.label6 = new System.Windows.Forms.Label();
             this.numMinute2 = new System.Windows.Forms.NumericUpDown();
             this.label7 = new System.Windows.Forms.Label();
@@ -47,7 +47,7 @@ namespace TimerSample1
             this.numHour3 = new System.Windows.Forms.NumericUpDown();
             this.label9 = new System.Windows.Forms.Label();
             this.btnPulseTimer3 = new System.Windows.Forms.Button();
-            this.btnDruationTimer3 = new System.Windows.Forms.Button();
+            this.btnDurationTimer3 = new System.Windows.Forms.Button();
             this.label10 = new System.Windows.Forms.Label();
             this.numMinute3 = new System.Windows.Forms.NumericUpDown();
             this.label11 = new System.Windows.Forms.Label();
@@ -93,15 +93,15 @@ namespace TimerSample1
             this.lbError.Size = new System.Drawing.Size(579, 24);
             this.lbError.TabIndex = 63;
             // 
-            // btnDruationTimer1
+            // btnDurationTimer1
             // 
-            this.btnDruationTimer1.Location = new System.Drawing.Point(33, 135);
-            this.btnDruationTimer1.Name = "btnDruationTimer1";
-            this.btnDruationTimer1.Size = new System.Drawing.Size(75, 23);
-            this.btnDruationTimer1.TabIndex = 64;
-            this.btnDruationTimer1.Text = "Duration";
-            this.btnDruationTimer1.UseVisualStyleBackColor = true;
-            this.btnDruationTimer1.Click += new System.EventHandler(this.btnDruationTimer1_Click);
+            this.btnDurationTimer1.Location = new System.Drawing.Point(33, 135);
+            this.btnDurationTimer1.Name = "btnDurationTimer1";
+            this.btnDurationTimer1.Size = new System.Drawing.Size(75, 23);
+            this.btnDurationTimer1.TabIndex = 64;
+            this.btnDurationTimer1.Text = "Duration";
+            this.btnDurationTimer1.UseVisualStyleBackColor = true;
+            this.btnDurationTimer1.Click += new System.EventHandler(this.btnDurationTimer1_Click);
             // 
             // numHour1
             // 
@@ -197,7 +197,7 @@ namespace TimerSample1
             this.groupBox1.Controls.Add(this.numHour1);
             this.groupBox1.Controls.Add(this.label4);
             this.groupBox1.Controls.Add(this.btnPulseTimer1);
-            this.groupBox1.Controls.Add(this.btnDruationTimer1);
+            this.groupBox1.Controls.Add(this.btnDurationTimer1);
             this.groupBox1.Controls.Add(this.label3);
             this.groupBox1.Controls.Add(this.numMinute1);
             this.groupBox1.Controls.Add(this.label2);
@@ -226,7 +226,7 @@ namespace TimerSample1
             this.groupBox2.Controls.Add(this.numHour2);
             this.groupBox2.Controls.Add(this.label5);
             this.groupBox2.Controls.Add(this.btnPulseTimer2);
-            this.groupBox2.Controls.Add(this.btnDruationTimer2);
+            this.groupBox2.Controls.Add(this.btnDurationTimer2);
             this.groupBox2.Controls.Add(this.label6);
             this.groupBox2.Controls.Add(this.numMinute2);
             this.groupBox2.Controls.Add(this.label7);
@@ -271,15 +271,15 @@ namespace TimerSample1
             this.btnPulseTimer2.UseVisualStyleBackColor = true;
             this.btnPulseTimer2.Click += new System.EventHandler(this.btnPulseTimer2_Click);
             // 
-            // btnDruationTimer2
+            // btnDurationTimer2
             // 
-            this.btnDruationTimer2.Location = new System.Drawing.Point(33, 135);
-            this.btnDruationTimer2.Name = "btnDruationTimer2";
-            this.btnDruationTimer2.Size = new System.Drawing.Size(75, 23);
-            this.btnDruationTimer2.TabIndex = 64;
-            this.btnDruationTimer2.Text = "Duration";
-            this.btnDruationTimer2.UseVisualStyleBackColor = true;
-            this.btnDruationTimer2.Click += new System.EventHandler(this.btnDruationTimer2_Click);
+            this.btnDurationTimer2.Location = new System.Drawing.Point(33, 135);
+            this.btnDurationTimer2.Name = "btnDurationTimer2";
+            this.btnDurationTimer2.Size = new System.Drawing.Size(75, 23);
+            this.btnDurationTimer2.TabIndex = 64;
+            this.btnDurationTimer2.Text = "Duration";
+            this.btnDurationTimer2.UseVisualStyleBackColor = true;
+            this.btnDurationTimer2.Click += new System.EventHandler(this.btnDurationTimer2_Click);
             // 
             // label6
             // 
@@ -359,7 +359,7 @@ namespace TimerSample1
             this.groupBox3.Controls.Add(this.numHour3);
             this.groupBox3.Controls.Add(this.label9);
             this.groupBox3.Controls.Add(this.btnPulseTimer3);
-            this.groupBox3.Controls.Add(this.btnDruationTimer3);
+            this.groupBox3.Controls.Add(this.btnDurationTimer3);
             this.groupBox3.Controls.Add(this.label10);
             this.groupBox3.Controls.Add(this.numMinute3);
             this.groupBox3.Controls.Add(this.label11);
@@ -404,15 +404,15 @@ namespace TimerSample1
             this.btnPulseTimer3.UseVisualStyleBackColor = true;
             this.btnPulseTimer3.Click += new System.EventHandler(this.btnPulseTimer3_Click);
             // 
-            // btnDruationTimer3
+            // btnDurationTimer3
             // 
-            this.btnDruationTimer3.Location = new System.Drawing.Point(33, 135);
-            this.btnDruationTimer3.Name = "btnDruationTimer3";
-            this.btnDruationTimer3.Size = new System.Drawing.Size(75, 23);
-            this.btnDruationTimer3.TabIndex = 64;
-            this.btnDruationTimer3.Text = "Duration";
-            this.btnDruationTimer3.UseVisualStyleBackColor = true;
-            this.btnDruationTimer3.Click += new System.EventHandler(this.btnDruationTimer3_Click);
+            this.btnDurationTimer3.Location = new System.Drawing.Point(33, 135);
+            this.btnDurationTimer3.Name = "btnDurationTimer3";
+            this.btnDurationTimer3.Size = new System.Drawing.Size(75, 23);
+            this.btnDurationTimer3.TabIndex = 64;
+            this.btnDurationTimer3.Text = "Duration";
+            this.btnDurationTimer3.UseVisualStyleBackColor = true;
+            this.btnDurationTimer3.Click += new System.EventHandler(this.btnDurationTimer3_Click);
             // 
             // label10
             // 
@@ -528,7 +528,7 @@ namespace TimerSample1
             this.ResumeLayout(false);
 
         }
-        private System.Windows.Forms.Button btnDruationTimer1;
+        private System.Windows.Forms.Button btnDurationTimer1;
         private System.Windows.Forms.NumericUpDown numHour1;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.NumericUpDown numMinute1;
@@ -543,7 +543,7 @@ namespace TimerSample1
         private System.Windows.Forms.NumericUpDown numHour2;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Button btnPulseTimer2;
-        private System.Windows.Forms.Button btnDruationTimer2;
+        private System.Windows.Forms.Button btnDurationTimer2;
         private System.Windows.Forms.Label label6;
         private System.Windows.Forms.NumericUpDown numMinute2;
         private System.Windows.Forms.Label label7;
@@ -554,7 +554,7 @@ namespace TimerSample1
         private System.Windows.Forms.NumericUpDown numHour3;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.Button btnPulseTimer3;
-        private System.Windows.Forms.Button btnDruationTimer3;
+        private System.Windows.Forms.Button btnDurationTimer3;
         private System.Windows.Forms.Label label10;
         private System.Windows.Forms.NumericUpDown numMinute3;
         private System.Windows.Forms.Label label11;

@@ -34,7 +34,7 @@ namespace TimerSample1
         /// differs only in the call. Maximum 255 with the default minimum 0 keeps every
         /// decimal-to-byte cast in range.
         /// </summary>
-        private void btnDruationTimer1_Click(object sender, EventArgs e)
+        private void btnDurationTimer1_Click(object sender, EventArgs e)
         {
             byte bHour = (byte)numHour1.Value;
             byte bMinute = (byte)numMinute1.Value;
@@ -54,7 +54,7 @@ namespace TimerSample1
             ncdProXR1.Timers.SetPulseTimerImmediately(0, bHour, bMinute, bSecond, bRelay);
         }
 
-        private void btnDruationTimer2_Click(object sender, EventArgs e)
+        private void btnDurationTimer2_Click(object sender, EventArgs e)
         {
             byte bHour = (byte)numHour2.Value;
             byte bMinute = (byte)numMinute2.Value;
@@ -75,7 +75,7 @@ namespace TimerSample1
             ncdProXR1.Timers.SetPulseTimerImmediately(1, bHour, bMinute, bSecond, bRelay);
         }
 
-        private void btnDruationTimer3_Click(object sender, EventArgs e)
+        private void btnDurationTimer3_Click(object sender, EventArgs e)
         {
             byte bHour = (byte)numHour3.Value;
             byte bMinute = (byte)numMinute3.Value;
